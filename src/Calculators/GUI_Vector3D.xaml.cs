@@ -129,7 +129,7 @@ namespace EvriTo.Calculators
 
         private void txt_3D_Magnitude_log_Click(object sender, RoutedEventArgs e)
         {
-            // A vector must be picked in the combo box first; with no selection, typeItem is null.
+            // SelectedIndex is 0 in the XAML, so typeItem is "u" until another vector is picked.
             ComboBoxItem typeItem = (ComboBoxItem)cmb_3D_Magnitude.SelectedItem;
             // The item contents "u", "v" and "w" must match the switch cases in SetVectors3D and
             // GetVector3D.
