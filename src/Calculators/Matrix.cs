@@ -112,8 +112,8 @@ namespace EvriTo.Calculators
             } 
         }
 
-        //determines if this matrix can be multiplied by another matrix
-        public bool CanBeMultipliedByMatrix(Matrix m) { return (this.TotalElements == m.TotalElements); }
+        //this matrix can be multiplied by m when its columns match m's rows
+        public bool CanBeMultipliedByMatrix(Matrix m) { return (this.ColLength == m.RowLength); }
 
         public bool HasSameDimensionAs(Matrix m) { return (this.RowLength == m.RowLength && this.ColLength == m.ColLength); }
         
@@ -345,18 +345,44 @@ namespace EvriTo.Calculators
             return tmp;
         }
 
+        /// <summary>
+        /// Expands along the first row, e.g. [[1,2],[3,4]] gives -2. A 1x1 matrix gives its one
+        /// value, its empty minor counting 1. Returns null unless the matrix is square.
+        /// </summary>
         public double? Determinant()
         {
             
             if (!this.IsSquare) return null;
+            if (this.RowLength == 0) return 1;
+            if (this.RowLength == 2) return this.Determinant_2x2();
 
-            return null;
+            double det = 0;
+            for (int c = 0; c < this.ColLength; ++c)
+            {
+                det += (c % 2 == 0 ? 1 : -1) * this[0, c] * this.RemoveRowAndCol(0, c).Determinant().Value;
+            }
+            return det;
         }
 
+        /// <summary>
+        /// The transposed matrix of cofactors over the determinant; null when the matrix is not
+        /// square or its determinant is 0.
+        /// </summary>
         public Matrix Inverse()
         {
             if (Identity == null) return null;
-            return null;
+            double det = this.Determinant().Value;
+            if (det == 0) return null;
+
+            Matrix cofactors = new Matrix(this.RowLength, this.ColLength);
+            for (int r = 0; r < this.RowLength; ++r)
+            {
+                for (int c = 0; c < this.ColLength; ++c)
+                {
+                    cofactors[r, c] = ((r + c) % 2 == 0 ? 1 : -1) * this.RemoveRowAndCol(r, c).Determinant().Value / det;
+                }
+            }
+            return cofactors.Transpose;
         }
     }
 }
