@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace EvriTo
+{
+    public partial class App : Application
+    {
+    }
+}

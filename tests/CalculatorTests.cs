@@ -1,0 +1,74 @@
+using System;
+using Xunit;
+
+namespace EvriTo.Tests
+{
+    public class CalculatorTests : IDisposable
+    {
+        public void Dispose()
+        {
+            Calculator.Mode = "Radians";
+            Calculator.X = 1;
+        }
+
+        private static double Calc(string input)
+        {
+            return double.Parse(Calculator.Calc(input));
+        }
+
+        [Fact]
+        public void MainWindowEvaluatesTheInputAndNamesTheResult()
+        {
+            Assert.Equal(14, Calc("2+3*4"));
+            Assert.Equal(20, Calc("(2+3)*4"));
+            Assert.Equal(3, Calc("one plus two"));
+            Assert.Equal(2 * Math.PI, Calc("2π"), 12);
+            Assert.Equal(4, Calc("Sqrt(16)"));
+
+            Calculator.Mode = "Degrees";
+            Assert.Equal(1, Calc("Sin(90)"), 12);
+
+            Calculator.X = 3;
+            Assert.Equal(6, Calc("2x"));
+
+            double result = Calc("12345678");
+            Assert.Equal("12.34 million", NumberFormat.GetNumberAndName(result, 2));
+            Assert.Equal("E+7", NumberFormat.ToPower(result));
+
+            Assert.Equal("invalid expression...", Calculator.Calc("3+"));
+            Assert.Equal("", Calculator.Calc(""));
+        }
+
+        [Fact]
+        public void EveryFunctionInTheMenuEvaluates()
+        {
+            foreach (string function in Calculator.GetListOfSupportedFunctions())
+            {
+                Assert.False(double.IsNaN(Calc(function + "(1)")), function);
+            }
+        }
+
+        [Fact]
+        public void KeypadAndConstantButtonsParse()
+        {
+            Assert.Equal(4, Calc("√16"));
+            Assert.Equal(9, Calc("3²"));
+            Assert.Equal(8, Calc("2³"));
+            Assert.Equal(3, Calc("∛27"), 12);
+            Assert.Equal(8, Calc("2^3"));
+            Assert.Equal(1.5, Calc("½+¼+¾"));
+            Assert.Equal(1.61803398874989, Calc("φ"), 12);
+            Assert.Equal(Math.E, Calc("e"), 12);
+            Assert.Equal(1.32471795724475, Calc("ρ"), 12);
+            Assert.Equal(6.6742E-11, Calc("G"));
+        }
+
+        [Fact]
+        public void SignsFoldIntoTheOperands()
+        {
+            Assert.Equal(-1, Calc("-3+2"));
+            Assert.Equal(8, Calc("5--3"));
+            Assert.Equal(8, Calc("5-(-3)"));
+        }
+    }
+}
