@@ -16,7 +16,7 @@ namespace EvriTo
         public static double C = 1;
         static string IsAlphaPattern = "[a-zA-Z]|π|φ|ρ|µ|√|∛|∜|e(?!\\w)";
         static string IsNumPattern = @"^[-+]?[0-9]*\.?[0-9]+$";
-        static string ParsePattern = @"(\+)|(-)|(\*)|(\/)|(\%)|(\^)|(\()|(\))|([a-zA-Z]{1,16})";
+        static string ParsePattern = @"(\+)|(-)|(\*)|(\/)|(\%)|(\^)|(\()|(\))|(Log10(?!\d)|[a-zA-Z]{1,16})";
 
         /// <summary>
         /// Pipeline order matters. Shorthand "*" is inserted before words are translated into
@@ -123,12 +123,20 @@ namespace EvriTo
             input = Regex.Replace(input, @"²", "^2");
             input = Regex.Replace(input, @"³", "^3");
 
+            // The constants' names run before the function rules, which would turn "tan" inside
+            // "Constant" into "Tan".
+            input = Regex.Replace(input, @"π|pi", "3.14159265358979323846264338327950288");
+            input = Regex.Replace(input, @"φ|Golden Ratio", "1.61803398874989484820458683436563811");
+            // The lookahead keeps "e" inside words such as "Sec" from being replaced. It only
+            // matches an e not followed by a letter, digit or underscore.
+            input = Regex.Replace(input, @"e(?!\w)|Eulers Number", "2.71828182845904523536028747135266249");
+            input = Regex.Replace(input, @"ρ|Plastic Constant", "1.32471795724474602596090885447809734");
+            input = Regex.Replace(input, @"Gravitational Constant|G", "0.000000000066742");
+
             input = Regex.Replace(input, @"sqrt", "Sqrt");
 
-            // After this line no lowercase "log" remains, so the "log10" rule below never matches.
-            // "log10" ends up as "Log" followed by the number 10.
-            input = Regex.Replace(input, @"log", "Log");
             input = Regex.Replace(input, @"log10", "Log10");
+            input = Regex.Replace(input, @"log", "Log");
             input = Regex.Replace(input, @"round", "Round");
             input = Regex.Replace(input, @"floor", "Floor");
             input = Regex.Replace(input, @"ceiling", "Ceiling");
@@ -151,14 +159,6 @@ namespace EvriTo
             input = Regex.Replace(input, @"sin", "Sin");
             input = Regex.Replace(input, @"cos", "Cos");
             input = Regex.Replace(input, @"tan", "Tan");
-
-            input = Regex.Replace(input, @"π|pi", "3.14159265358979323846264338327950288");
-            input = Regex.Replace(input, @"φ|Golden Ratio", "1.61803398874989484820458683436563811");
-            // The lookahead keeps "e" inside words such as "Sec" from being replaced. It only
-            // matches an e not followed by a letter, digit or underscore.
-            input = Regex.Replace(input, @"e(?!\w)|Eulers Number", "2.71828182845904523536028747135266249");
-            input = Regex.Replace(input, @"ρ|Plastic Constant", "1.32471795724474602596090885447809734");
-            input = Regex.Replace(input, @"G|Gravitational Constant", "0.000000000066742");
 
             input = Regex.Replace(input, @"½", "0.5");
             input = Regex.Replace(input, @"¼", "0.25");
@@ -291,6 +291,10 @@ namespace EvriTo
                 {
                     result = (double.Parse(inputArray[i - 1]) / double.Parse(inputArray[i + 1]));
                 }
+                else if (theOperator.Equals("MultiplyAndDivide") && inputArray[i].Equals("%"))
+                {
+                    result = (double.Parse(inputArray[i - 1]) % double.Parse(inputArray[i + 1]));
+                }
 
                 /* ADD AND SUBTRACT - Performed as though they were the same operator - i.e. from Left to Right - denoted at beggining of  method */
                 else if (theOperator.Equals("AddAndSubtract") && inputArray[i].Equals("+"))
@@ -337,17 +341,17 @@ namespace EvriTo
                     case "ArcTan":
                         // Converts the argument to radians before calling the Math method. Degrees
                         // uses π/180 and Grads uses π/200; FullCircle treats 1 as 2π. Example: Sin
-                        // 90 in Degrees gives 1. The inverse functions also convert their input
-                        // rather than their result.
-                        if (Mode.Equals("Degrees"))
+                        // 90 in Degrees gives 1. The inverse functions convert their result instead.
+                        bool inverse = inputArray[i].StartsWith("Arc");
+                        if (Mode.Equals("Degrees") && !inverse)
                         {
                             inputArray[i + 1] = (double.Parse(inputArray[i + 1]) * Math.PI / 180).ToString();
                         }
-                        if (Mode.Equals("Grads"))
+                        if (Mode.Equals("Grads") && !inverse)
                         {
                             inputArray[i + 1] = (double.Parse(inputArray[i + 1]) * Math.PI / 200).ToString();
                         }
-                        if (Mode.Equals("FullCircle"))
+                        if (Mode.Equals("FullCircle") && !inverse)
                         {
                             inputArray[i + 1] = (double.Parse(inputArray[i + 1]) * (2 * Math.PI)).ToString();
                         }
@@ -380,6 +384,18 @@ namespace EvriTo
                             case "ArcTan":
                                 result = (Math.Atan(double.Parse(inputArray[i + 1])));
                                 break;
+                        }
+                        if (Mode.Equals("Degrees") && inverse)
+                        {
+                            result = result * 180 / Math.PI;
+                        }
+                        if (Mode.Equals("Grads") && inverse)
+                        {
+                            result = result * 200 / Math.PI;
+                        }
+                        if (Mode.Equals("FullCircle") && inverse)
+                        {
+                            result = result / (2 * Math.PI);
                         }
                         break;
                 }
@@ -440,9 +456,13 @@ namespace EvriTo
 
         public static double GetNthRoot(double radicand, int n)
         {
-            // The nth root is computed as radicand^(1/n). A negative radicand gives NaN even for
-            // odd n, e.g. CubeRoot(-8).
+            // The nth root is computed as radicand^(1/n). An odd root of a negative radicand is
+            // the negative root of its size, e.g. CubeRoot(-8) is -2; an even one gives NaN.
             double x = 1.0 / n;
+            if (radicand < 0 && n % 2 == 1)
+            {
+                return -Math.Pow(-radicand, x);
+            }
             return (Math.Pow(radicand, x));
         }
 

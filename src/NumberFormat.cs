@@ -78,6 +78,9 @@ namespace EvriTo
                 TheNumber = TheNumber/10;
                 }
             }else{
+                // Fractions count their digits before the separator the other way, 3, 2, 1 as
+                // the places grow, e.g. 0.0004 (4 places) gives "400".
+                iEnd = 3 - (dNum - 1) % 3;
                 for (int i = 1; i <= 200; i++)
                 {
                   // For small values with dNum of 3 or more, multiplies until the value passes
@@ -122,11 +125,13 @@ namespace EvriTo
             i = (int)Math.Floor(Math.Log10(TheNumber));
             String sExpTxt = "";
 
-            // Fractions use the count of decimal places, and "th" is added to the name, e.g.
-            // 0.0004 gives i=4 and "thousandth".
+            // Fractions use the count of decimal places, and "th" is added to the name. From 3
+            // places on, the name is that of the next multiple of three, e.g. 0.0004 gives i=4,
+            // looked up as 6, "millionth".
             if(TheNumber < 1){
              i = (int)Math.Ceiling(Math.Abs(Math.Log10(TheNumber)));
              sExpTxt = "th";
+             if(i > 2){i = i + 2;}
             }
             // The limit for fractions (93 and up) is lower than the 102 limit used for large
             // values.

@@ -70,5 +70,46 @@ namespace EvriTo.Tests
             Assert.Equal(8, Calc("5--3"));
             Assert.Equal(8, Calc("5-(-3)"));
         }
+
+        [Fact]
+        public void ModulusRanksWithMultiplyAndDivide()
+        {
+            Assert.Equal(1, Calc("7%3"));
+            Assert.Equal(2, Calc("10 mod 4"));
+            Assert.Equal(3, Calc("1+7%3*2"));
+        }
+
+        [Fact]
+        public void Log10IsTheCommonLogarithm()
+        {
+            Assert.Equal(2, Calc("Log10(100)"), 12);
+            Assert.Equal(2, Calc("log10(100)"), 12);
+            Assert.Equal(Math.Log(100), Calc("Log(100)"), 12);
+        }
+
+        [Theory]
+        [InlineData("Radians", Math.PI / 2)]
+        [InlineData("Degrees", 90)]
+        [InlineData("Grads", 100)]
+        [InlineData("FullCircle", 0.25)]
+        public void InverseFunctionsGiveTheirResultInTheAngleMode(string mode, double expected)
+        {
+            Calculator.Mode = mode;
+            Assert.Equal(expected, Calc("ArcSin(1)"), 12);
+        }
+
+        [Fact]
+        public void ConstantsTypedOutTranslate()
+        {
+            Assert.Equal(6.6742E-11, Calc("Gravitational Constant"));
+            Assert.Equal(1.32471795724475, Calc("Plastic Constant"), 12);
+        }
+
+        [Fact]
+        public void OddRootsOfNegativesAreNegative()
+        {
+            Assert.Equal(-2, Calc("CubeRoot(0-8)"), 12);
+            Assert.True(double.IsNaN(Calc("FourthRoot(0-16)")));
+        }
     }
 }

@@ -6,6 +6,9 @@ namespace EvriTo.Tests
     {
         [Theory]
         [InlineData(1234, "1.23 thousand")]
+        [InlineData(0.0004, "400.00 millionth")]
+        [InlineData(0.00005, "50.00 millionth")]
+        [InlineData(6.6742E-11, "66.74 trillionth")]
         [InlineData(0.002, "2.00 thousandth")]
         [InlineData(0.05, "0.05 ( hundredths )")]
         public void NamesTheMagnitude(double number, string expected)

@@ -19,6 +19,8 @@ namespace EvriTo.Tests
             Assert.True(SpecialCalculators.IsPrime(7));
             Assert.False(SpecialCalculators.IsPrime(9));
             Assert.False(SpecialCalculators.IsPrime(1));
+            Assert.False(SpecialCalculators.IsPrime(-1));
+            Assert.False(SpecialCalculators.IsPrime(-7));
         }
 
         [Fact]
@@ -35,6 +37,7 @@ namespace EvriTo.Tests
             double deci = SpecialCalculators.XtoDeci("ff", "0123456789abcdef", 16, 2);
             Assert.Equal(255, deci);
             Assert.Equal("11111111", SpecialCalculators.DeciToX(deci, "01"));
+            Assert.Equal("0", SpecialCalculators.DeciToX(0, "01"));
             Assert.Equal("cannot have 0 base", SpecialCalculators.DeciToX(6, "1"));
         }
     }

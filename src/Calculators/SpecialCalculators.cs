@@ -36,7 +36,7 @@ namespace EvriTo.Calculators
         }
         /// <summary>
         /// Even n is prime only if it is 2; odd n is tested by odd divisors up to its square root,
-        /// e.g. 9 fails at 3. The final check rejects 1.
+        /// e.g. 9 fails at 3. The final check rejects 1 and the negative numbers.
         /// </summary>
         public static bool IsPrime(int n)
         {
@@ -49,7 +49,7 @@ namespace EvriTo.Calculators
                 if (n % i == 0)
                     return false;
             }
-            return n != 1;
+            return n > 1;
         }
 
         public static string GetNthRootsAsString(double radicand, int max)
@@ -74,8 +74,10 @@ namespace EvriTo.Calculators
                 case 1:
                     return "cannot have 0 base";
                 default:
-                    // Repeated division, e.g. 6 with "01" gives "110". Zero or negative input
-                    // yields an empty string, and (int) drops any fraction.
+                    // Repeated division, e.g. 6 with "01" gives "110". Zero gives the zero digit,
+                    // negative input yields an empty string, and (int) drops any fraction.
+                    if (deci == 0)
+                        return newBase.Substring(0, 1);
                     while (deci > 0)
                     {
                         output = newBase.ToCharArray().ElementAt<char>(((int)deci % newBaseLength)) + output;
