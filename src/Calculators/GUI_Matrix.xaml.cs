@@ -86,7 +86,7 @@ namespace EvriTo.Calculators
             Matrix a = GetMatrix(txt_Matrix_A, "A");
             if (a != null)
             {
-                ShowResult(a.Transpose, "");
+                txt_Matrix_result.Text = a.Transpose.ToString();
             }
         }
 
