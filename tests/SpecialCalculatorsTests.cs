@@ -10,6 +10,7 @@ namespace EvriTo.Tests
         {
             Assert.Equal(6, SpecialCalculators.GetGCD(12, 18));
             Assert.Equal(9, SpecialCalculators.GetGCD(0, 9));
+            Assert.Equal(6, SpecialCalculators.GetGCD(12, -18));
         }
 
         [Fact]
@@ -29,6 +30,7 @@ namespace EvriTo.Tests
             string roots = SpecialCalculators.GetNthRootsAsString(64, 10);
             Assert.StartsWith("2Root: 8\n", roots);
             Assert.Equal(9, roots.Split('\n').Length - 1);
+            Assert.Contains("3Root: -2\n", SpecialCalculators.GetNthRootsAsString(-8, 10));
         }
 
         [Fact]

@@ -12,7 +12,7 @@ namespace EvriTo.Calculators
         public static int GetGCD(int m, int n)
         {
             if (n == 0)
-                return m;
+                return Math.Abs(m);
             return GetGCD(n, m % n);
         }
 
@@ -57,7 +57,7 @@ namespace EvriTo.Calculators
             string s = "";
             for (double ind = 2; ind <= max; ind++)
             {
-                s += ind + "Root: " + Math.Pow(radicand, (1.0 / ind)) + "\n";
+                s += ind + "Root: " + Calculator.GetNthRoot(radicand, (int)ind) + "\n";
             }
             return s;
         }
