@@ -10,7 +10,6 @@ namespace EvriTo
         public static string GetNumberAndName(double TheNumber,int dec)
         {
             string sNumber,sName,sFinal;
-            sNumber = ToDecimalForName(TheNumber,dec);
             sName = ToName(TheNumber);
 
             // ToName returns "below ..." or "above ..." for magnitudes outside its table, and then
@@ -18,6 +17,7 @@ namespace EvriTo
             if(sName.StartsWith("below", StringComparison.Ordinal) || sName.StartsWith("above", StringComparison.Ordinal)){
              return sName;
             }
+            sNumber = ToDecimalForName(TheNumber,dec);
 
             // Both branches build the same string, so dec does not change the result here.
             if(dec != 0){

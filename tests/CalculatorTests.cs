@@ -22,6 +22,7 @@ namespace EvriTo.Tests
             Assert.Equal(14, Calc("2+3*4"));
             Assert.Equal(20, Calc("(2+3)*4"));
             Assert.Equal(3, Calc("one plus two"));
+            Assert.Equal(5, Calc("2plus3"));
             Assert.Equal(2 * Math.PI, Calc("2π"), 12);
             Assert.Equal(4, Calc("Sqrt(16)"));
 
@@ -36,6 +37,7 @@ namespace EvriTo.Tests
             Assert.Equal("E+7", NumberFormat.ToPower(result));
 
             Assert.Equal("invalid expression...", Calculator.Calc("3+"));
+            Assert.Equal("invalid expression...", Calculator.Calc("2+(12"));
             Assert.Equal("", Calculator.Calc(""));
         }
 
@@ -69,6 +71,10 @@ namespace EvriTo.Tests
             Assert.Equal(-1, Calc("-3+2"));
             Assert.Equal(8, Calc("5--3"));
             Assert.Equal(8, Calc("5-(-3)"));
+            Assert.Equal(-5, Calc("-(2+3)"));
+            Assert.Equal(-1, Calc("-Sqrt(4)+1"));
+            Assert.Equal(-6, Calc("2*-3"));
+            Assert.Equal(-4, Calc("(-3+1)*2"));
         }
 
         [Fact]
@@ -96,6 +102,7 @@ namespace EvriTo.Tests
         {
             Calculator.Mode = mode;
             Assert.Equal(expected, Calc("ArcSin(1)"), 12);
+            Assert.Equal(Math.Sinh(1), Calc("Sinh(1)"), 12);
         }
 
         [Fact]

@@ -40,6 +40,7 @@ namespace EvriTo.Tests
             Assert.Equal(255, deci);
             Assert.Equal("11111111", SpecialCalculators.DeciToX(deci, "01"));
             Assert.Equal("0", SpecialCalculators.DeciToX(0, "01"));
+            Assert.Equal("1" + new string('0', 32), SpecialCalculators.DeciToX(4294967296, "01"));
             Assert.Equal("cannot have 0 base", SpecialCalculators.DeciToX(6, "1"));
         }
     }

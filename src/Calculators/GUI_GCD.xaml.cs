@@ -21,6 +21,7 @@ namespace EvriTo.Calculators
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                MessageBox.Show("Both numbers can only be whole numbers.");
             }
         }
     }

@@ -15,14 +15,15 @@ namespace EvriTo.Calculators
         {
             try
             {
-                // int.Parse throws on empty, non-numeric or out-of-range text. The catch below
-                // only writes to the console, so the user sees no message.
+                // int.Parse throws on empty, non-numeric or out-of-range text, which the catch
+                // below reports.
                 int Input = int.Parse(txt_Number.Text);
                 MessageBox.Show(SpecialCalculators.IsPrime(Input).ToString());
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                MessageBox.Show("The number can only be a whole number.");
             }
         }
     }

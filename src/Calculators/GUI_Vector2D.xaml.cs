@@ -22,13 +22,12 @@ namespace EvriTo.Calculators
         /// (the default) refills both, while "u" or "v" refills only that one and leaves the other
         /// as last set. Any other key changes nothing.
         /// </summary>
-        private void SetVectors(string v = "uv")
+        private bool SetVectors(string v = "uv")
         {
             try
             {
                 // A parse failure is caught after any earlier assignments in the same case, so u
-                // or v can end up half updated. The caller still goes on to compute with the
-                // stored values.
+                // or v can end up half updated. It returns false, and the caller then stops.
                 switch (v)
                 {
                     case "uv":
@@ -46,12 +45,13 @@ namespace EvriTo.Calculators
                         Vector2D.v.Y = Double.Parse(txt_v_y.Text);
                         break;
                 }
-
+                return true;
             }
             catch (Exception e)
             {
                 Console.Write(e.Message);
                 MessageBox.Show("Vectors (u & v) can only contain numeric x & y values.");
+                return false;
             }
         }
 
@@ -98,7 +98,7 @@ namespace EvriTo.Calculators
         {
             // SetVectors must run before the static u and v are read, or the result uses values
             // from an earlier click.
-            SetVectors();
+            if (!SetVectors()) return;
             Vector2D t = Vector2D.Add(Vector2D.u, Vector2D.v);
             txt_Add_result.Text = "<" + t.X + "," + t.Y + ">";
             LogResult(txt_Add_result.Text);
@@ -106,7 +106,7 @@ namespace EvriTo.Calculators
 
         private void txt_DotProduct_log_Click(object sender, RoutedEventArgs e)
         {
-            SetVectors();
+            if (!SetVectors()) return;
             double d = Vector2D.DotProduct(Vector2D.u, Vector2D.v);
             txt_DotProduct_result.Text = d.ToString();
             LogResult(txt_DotProduct_result.Text);
@@ -118,9 +118,8 @@ namespace EvriTo.Calculators
             // "u" or "v", the keys SetVectors and GetVector expect.
             ComboBoxItem t = (ComboBoxItem)cmb_Magnitude_v.SelectedItem;
             string s = t.Content.ToString();
-            SetVectors(s);
-            // Each GetVector call parses the text again. With bad input the message box therefore
-            // appears once for SetVectors and once for each GetVector call.
+            if (!SetVectors(s)) return;
+            // Each GetVector call parses the text again, which SetVectors has just found valid.
             double d = Vector2D.Magnitude(GetVector(s));
             string b = Vector2D.Magnitude_String(GetVector(s));
             txt_Magnitude_result.Text = d.ToString();
@@ -134,7 +133,7 @@ namespace EvriTo.Calculators
         {
             ComboBoxItem t = (ComboBoxItem)cmb_Normalization_v.SelectedItem;
             string s = t.Content.ToString();
-            SetVectors(s);
+            if (!SetVectors(s)) return;
             string d = Vector2D.Normalization(GetVector(s));
             txt_Normalization_result.Text = d.ToString();
             LogResult(txt_Normalization_result.Text);
@@ -144,7 +143,7 @@ namespace EvriTo.Calculators
         {
             ComboBoxItem t = (ComboBoxItem)cmb_Scalar_v.SelectedItem;
             string s = t.Content.ToString();
-            SetVectors(s);
+            if (!SetVectors(s)) return;
             // This try covers only the scalar text box. Bad vector text is already reported inside
             // SetVectors and GetVector.
             try
@@ -156,6 +155,7 @@ namespace EvriTo.Calculators
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                MessageBox.Show("The scalar can only be a numeric value.");
             }
         }
         #endregion

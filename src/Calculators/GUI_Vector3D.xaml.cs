@@ -18,9 +18,10 @@ namespace EvriTo.Calculators
         /// <summary>
         /// Fills the shared Vector3D.u, v and w from the text boxes. The default "uvw" reads all
         /// nine boxes, so operations that only use u and v still need w filled in. If a box fails
-        /// to parse, the boxes before it keep their new values and the rest keep their old ones.
+        /// to parse, the boxes before it keep their new values and the rest keep their old ones,
+        /// and it returns false so that the caller stops.
         /// </summary>
-        private void SetVectors3D(string v="uvw")
+        private bool SetVectors3D(string v="uvw")
         {
             try
             {
@@ -55,11 +56,13 @@ namespace EvriTo.Calculators
                         Vector3D.w.Z = Double.Parse(txt_3D_w_z.Text);
                         break;
                 }
+                return true;
             }
             catch (Exception e)
             {
                 Console.Write(e.Message);
                 MessageBox.Show("Vectors (u & v) can only contain numeric x & y values.");
+                return false;
             }
         }
         /// <summary>
@@ -104,7 +107,7 @@ namespace EvriTo.Calculators
         }
         private void btn_3D_Add_log_Click(object sender, RoutedEventArgs e)
         {
-            SetVectors3D();
+            if (!SetVectors3D()) return;
             Vector3D result = Vector3D.Add(Vector3D.u, Vector3D.v);
             // Formats as "<x,y,z>", e.g. u = <1,2,3> and v = <4,5,6> give "<5,7,9>".
             txt_3D_Add_result.Text = "<" + result.X + "," + result.Y + "," + result.Z + ">";
@@ -113,7 +116,7 @@ namespace EvriTo.Calculators
 
         private void btn_3D_Add_log_3vectors_Click(object sender, RoutedEventArgs e)
         {
-            SetVectors3D();
+            if (!SetVectors3D()) return;
             Vector3D result = Vector3D.Add(Vector3D.u, Vector3D.v, Vector3D.w);
             txt_3D_Add_3vectors_result.Text = "<" + result.X + "," + result.Y + "," + result.Z + ">";
             LogResult3D(txt_3D_Add_3vectors_result.Text);
@@ -121,7 +124,7 @@ namespace EvriTo.Calculators
 
         private void txt_3D_DotProduct_log_Click(object sender, RoutedEventArgs e)
         {
-            SetVectors3D();
+            if (!SetVectors3D()) return;
             double result = Vector3D.DotProduct(Vector3D.u, Vector3D.v);
             txt_3D_DotProduct_result.Text = result.ToString();
             LogResult3D(txt_3D_DotProduct_result.Text);
@@ -134,9 +137,8 @@ namespace EvriTo.Calculators
             // The item contents "u", "v" and "w" must match the switch cases in SetVectors3D and
             // GetVector3D.
             string v = typeItem.Content.ToString();
-            // Both this call and GetVector3D parse the same boxes, so bad input shows the message
-            // twice.
-            SetVectors3D(v);
+            // Both this call and GetVector3D parse the same boxes, so bad input stops here.
+            if (!SetVectors3D(v)) return;
             double result = Vector3D.Magnitude(GetVector3D(v));
             txt_3D_Magnitude_result.Text = result.ToString();
             LogResult3D(txt_3D_Magnitude_result.Text);
@@ -144,7 +146,7 @@ namespace EvriTo.Calculators
 
         private void txt_CrossProduct_log_Click(object sender, RoutedEventArgs e)
         {
-            SetVectors3D();
+            if (!SetVectors3D()) return;
             Vector3D result = Vector3D.CrossProduct(Vector3D.u, Vector3D.v);
             txt_3D_CrossProduct_result.Text = "<" + result.X + "," + result.Y + "," + result.Z + ">";
             LogResult3D(txt_3D_CrossProduct_result.Text);
@@ -154,7 +156,7 @@ namespace EvriTo.Calculators
         {
             ComboBoxItem typeItem = (ComboBoxItem)cmb_3D_Normalization.SelectedItem;
             string v = typeItem.Content.ToString();
-            SetVectors3D(v);
+            if (!SetVectors3D(v)) return;
             string result = Vector3D.Normalization(GetVector3D(v));
             txt_3D_Normalization_result.Text = result.ToString();
             LogResult3D(txt_3D_Normalization_result.Text);
@@ -164,16 +166,15 @@ namespace EvriTo.Calculators
         {
             ComboBoxItem typeItem = (ComboBoxItem)cmb_3D_Scalar.SelectedItem;
             string v = typeItem.Content.ToString();
-            SetVectors3D(v);
+            if (!SetVectors3D(v)) return;
             try
             {
                 
-                // A bad scalar is only written to the console, and the result box keeps its
-                // previous text.
+                // A bad scalar is reported, and the result box keeps its previous text.
                 Vector3D result = Vector3D.ScalarMultiplication(GetVector3D(v), Double.Parse(txt_3D_Scalar_v.Text));
                 txt_3D_Scalar_result.Text = "<" + result.X + "," + result.Y + "," + result.Z + ">";
                 LogResult3D(txt_3D_Scalar_result.Text);
-            }catch(Exception re){ Console.WriteLine(re);}
+            }catch(Exception re){ Console.WriteLine(re); MessageBox.Show("The scalar can only be a numeric value.");}
         }
     }
 }

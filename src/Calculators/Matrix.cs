@@ -34,7 +34,7 @@ namespace EvriTo.Calculators
             if (array != "")
             {
                 string[] rowCol = Regex.Split(array, "\\s|\\r\\n").Where(s => !String.IsNullOrEmpty(s)).ToArray();
-                int row = array.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
+                int row = array.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).Length;
                 int col = rowCol.Length / row;
                 this.MatrixArray = new double[row, col];
                 

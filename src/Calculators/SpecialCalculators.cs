@@ -80,7 +80,7 @@ namespace EvriTo.Calculators
                         return newBase.Substring(0, 1);
                     while (deci > 0)
                     {
-                        output = newBase.ToCharArray().ElementAt<char>(((int)deci % newBaseLength)) + output;
+                        output = newBase.ToCharArray().ElementAt<char>((int)(deci % newBaseLength)) + output;
                         deci = Math.Floor(deci / newBaseLength);
                     }
                     break;
