@@ -27,12 +27,12 @@ namespace EvriTo.Calculators
             return Fibonacci(x - 1) + Fibonacci(x - 2);
         }
 
-        private ulong F(uint n)
+        private ulong Factorial(uint n)
         {
             if (n == 1)
                 return 1;
             else
-                return n * F(n - 1);
+                return n * Factorial(n - 1);
         }
         /// <summary>
         /// Even n is prime only if it is 2; odd n is tested by odd divisors up to its square root,
@@ -55,9 +55,9 @@ namespace EvriTo.Calculators
         public static string GetNthRootsAsString(double radicand, int max)
         {
             string s = "";
-            for (double ind = 2; ind <= max; ind++)
+            for (int ind = 2; ind <= max; ind++)
             {
-                s += ind + "Root: " + Calculator.GetNthRoot(radicand, (int)ind) + "\n";
+                s += ind + "Root: " + Calculator.GetNthRoot(radicand, ind) + "\n";
             }
             return s;
         }
@@ -80,7 +80,7 @@ namespace EvriTo.Calculators
                         return newBase.Substring(0, 1);
                     while (deci > 0)
                     {
-                        output = newBase.ToCharArray().ElementAt<char>((int)(deci % newBaseLength)) + output;
+                        output = newBase.ToCharArray().ElementAt((int)(deci % newBaseLength)) + output;
                         deci = Math.Floor(deci / newBaseLength);
                     }
                     break;
@@ -103,12 +103,12 @@ namespace EvriTo.Calculators
 
                         //position of c in the base
                         cpos = theBase.IndexOf(c);
-                        power = inputLength - i - 1 + 1;
+                        power = inputLength - i - 1;
 
                         // The rightmost character has weight baseLength^0, e.g. "110" in "01"
                         // gives 0*1 + 1*2 + 1*4 = 6. A character not in theBase has IndexOf -1 and
                         // subtracts from the total.
-                        output += cpos * Math.Pow(baseLength, power - 1);
+                        output += cpos * Math.Pow(baseLength, power);
                     }
                     break;
             }
