@@ -199,7 +199,7 @@ namespace EvriTo
             // bracket or function at the start or after "(", a 0 is put in front of it instead.
             for (int i = 0; i < inputArray.Count - 1; i++)
             {
-                if (inputArray[i] == "-" && (i == 0 || Regex.IsMatch(inputArray[i - 1], @"^[-+*/%^(]$"))) //cterrupts the negative logic
+                if (inputArray[i] == "-" && (i == 0 || Regex.IsMatch(inputArray[i - 1], @"^[-+*/%^(]$")))
                 {
                     if (IsNum(inputArray[i + 1].Trim()))
                     {

@@ -182,12 +182,11 @@ namespace EvriTo.Calculators
 
         /// <summary>
         /// Builds the minor for element (r, c), e.g. (0,0) of a 3x3 matrix gives rows 1-2 and
-        /// columns 1-2. The first allocation is replaced by the result of RemoveRow.
+        /// columns 1-2.
         /// </summary>
         public Matrix RemoveRowAndCol(int r, int c)
         {
-            Matrix AMinor = new Matrix((this.RowLength -1), (this.ColLength-1));
-            AMinor = this.RemoveRow(r);
+            Matrix AMinor = this.RemoveRow(r);
             AMinor = AMinor.RemoveCol(c);
             return AMinor;
         }
